@@ -22,8 +22,8 @@ public class ScenesController : MonoBehaviour
 
     public static void LoadSceneAsync(string value)
     {
-        // LoadingScreen must be assigned first, or this throws; LastActiveScene is not updated
-        // here.
+        // LoadingScreen must be assigned first, or this throws.
+        LastActiveScene = GetActiveSceneName();
         LoadingScreen.Load(value);
     }
 }

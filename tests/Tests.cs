@@ -9,7 +9,9 @@ public class ScriptTests
         new GameObject().AddComponent<LoadingScreen>();
         ScenesController.LoadScene(Scenes.Title);
         ScenesController.LoadSceneAsync(Scenes.Home);
-        Assert.IsTrue(ScenesController.isActiveScene(Scenes.Home));
+        Assert.AreEqual(Scenes.Title, ScenesController.LastActiveScene);
+        ScenesController.LoadScene(Scenes.Gameplay);
+        Assert.AreEqual(Scenes.Home, ScenesController.LastActiveScene);
     }
 
     [TestMethod]
